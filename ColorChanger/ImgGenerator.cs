@@ -16,16 +16,19 @@ namespace ColorChanger
             }
             int argb=0;
             Bitmap map;
-            FileStream fileStream;
+            FileStream fileStream = null;
             try {
                 fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read);
                 // Copying into a new Bitmap lets the stream be closed, since an image from
                 // Image.FromStream needs its stream kept open.
-                map = new Bitmap(Image.FromStream(fileStream));
+                using (Image image = Image.FromStream(fileStream))
+                    map = new Bitmap(image);
                 fileStream.Close();
             }
             catch (Exception fe)
             {
+                if (fileStream != null)
+                    fileStream.Close();
                 return Color.Black;
             }
             
@@ -55,6 +58,7 @@ namespace ColorChanger
                     }
                 }
             }
+            map.Dispose();
             int count = 0;
             int num5 = 0;
             if (dictionary.Count == 0)
@@ -84,14 +88,16 @@ namespace ColorChanger
             if (File.Exists(filename))
             {
                 Image image;
+                FileStream fileStream = null;
                 try
                 {
-                    FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read);
+                    fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read);
                     image = Image.FromStream(fileStream);
-                    fileStream.Close();
                 }
                 catch (Exception exception)
                 {
+                    if (fileStream != null)
+                        fileStream.Close();
                     throw exception;
                 }
 
@@ -104,6 +110,8 @@ namespace ColorChanger
                     graphics.InterpolationMode = InterpolationMode.Low;
                     graphics.DrawImage(image, 0, 0, x, y);
                     image.Dispose();
+                    // The image reads from the stream until it is drawn, so the stream closes only now.
+                    fileStream.Close();
                     GC.Collect();
                 }
                 
@@ -133,6 +141,7 @@ namespace ColorChanger
                     graphics.FillRectangle(brush2, 0, 0, x, y);
                 }
             }
+            graphics.Dispose();
             return bitmap2;
         }
     }

@@ -40,6 +40,7 @@ namespace ColorChanger
             {
                 MessageBox.Show(ex.ToString());
                 Application.Exit();
+                return;
             }
             // Copy the working list into opt so the saved file matches rec.
             opt.list = rec.ToArray();
@@ -66,12 +67,22 @@ namespace ColorChanger
             {
                 MessageBox.Show(ex.ToString());
                 Application.Exit();
+                return;
             }
             System.Xml.Serialization.XmlSerializer reader = new System.Xml.Serialization.XmlSerializer(typeof(options));
+            // savelist has shown its own error when it could not make the folder.
+            if (!File.Exists(savefile))
+                return;
             StreamReader file =
                 new StreamReader(savefile);
-            opt = (options)reader.Deserialize(file);
-            file.Close();
+            try
+            {
+                opt = (options)reader.Deserialize(file);
+            }
+            finally
+            {
+                file.Close();
+            }
             // rec is the working list; opt.list is only its snapshot for the XML file.
             rec.Clear();
             if (opt.list != null)
@@ -192,8 +203,9 @@ namespace ColorChanger
             {
                 System.Timers.Timer tmr = new System.Timers.Timer();
                 tmr.Elapsed += new System.Timers.ElapsedEventHandler(tmr_Elapsed);
-                // changeinterval is in minutes; 15 gives 900000 ms. Elapsed fires on a thread-pool
-                // thread, not the UI thread.
+                // changeinterval is in minutes; 15 gives 900000 ms. Elapsed runs on the UI thread,
+                // like the menu's changes, so the two never overlap.
+                tmr.SynchronizingObject = this;
                 tmr.Interval = (60000 * opt.changeinterval);
                 tmr.Start();
             }
