@@ -69,10 +69,10 @@ namespace ColorChanger
                 Application.Exit();
                 return;
             }
-            System.Xml.Serialization.XmlSerializer reader = new System.Xml.Serialization.XmlSerializer(typeof(options));
             // savelist has shown its own error when it could not make the folder.
             if (!File.Exists(savefile))
                 return;
+            System.Xml.Serialization.XmlSerializer reader = new System.Xml.Serialization.XmlSerializer(typeof(options));
             StreamReader file =
                 new StreamReader(savefile);
             try
