@@ -8,7 +8,7 @@ namespace ColorChanger
 
     public class ImgGenerator
     {
-        public Color detectcolor(string filename,ref int brihttness)
+        public Color detectcolor(string filename,ref int brightness)
         {
             if (!File.Exists(filename))
             {
@@ -40,13 +40,13 @@ namespace ColorChanger
                     argb = map.GetPixel(x, y).ToArgb();
                     // Sum of R, G and B ranges from 0 to 765, and only pixels with a sum from 231
                     // to 649 are counted, so near-black and near-white pixels are skipped.
-                    int a = (argb & 255) + ((argb >> 8) & 255) + ((argb >> 16) & 255);
-                    if ((a > 230) && (a < 650))
+                    int sum = (argb & 255) + ((argb >> 8) & 255) + ((argb >> 16) & 255);
+                    if ((sum > 230) && (sum < 650))
                     {
                         // The mask 0xFCFCFC clears alpha and the low two bits of each channel, so
                         // colours differing by up to 3 per channel share a key. For example, 201
                         // and 203 both become 200.
-                        argb =argb & 16579836;
+                        argb = argb & 0xFCFCFC;
                         if (dictionary.ContainsKey(argb))
                         {
                             dictionary[argb] = dictionary[argb] + 1;
@@ -60,7 +60,7 @@ namespace ColorChanger
             }
             map.Dispose();
             int count = 0;
-            int num5 = 0;
+            int topcolor = 0;
             if (dictionary.Count == 0)
             {
                 // Gray means no pixel fell in the brightness range, while Black means the file was
@@ -74,13 +74,13 @@ namespace ColorChanger
                 if (pair.Value > count)
                 {
                     count = pair.Value;
-                    num5 = pair.Key;
+                    topcolor = pair.Key;
                 }
             }
                          
             // Setting the alpha byte (0xFF000000) makes the result opaque, because the mask
             // removed alpha.
-            return Color.FromArgb(num5 | -16777216);
+            return Color.FromArgb(topcolor | -16777216);
             
         }
         public Bitmap getImage(string filename, int y)
@@ -104,8 +104,8 @@ namespace ColorChanger
                 // Integer division truncates the width. For example, 800x600 at y=300 gives 400,
                 // and a result of 0 makes the Bitmap constructor throw.
                 int x = (y * image.Width) / image.Height;
-                Bitmap bitmap2 = new Bitmap(x, y);
-                using (Graphics graphics = Graphics.FromImage(bitmap2))
+                Bitmap bitmap = new Bitmap(x, y);
+                using (Graphics graphics = Graphics.FromImage(bitmap))
                 {
                     graphics.InterpolationMode = InterpolationMode.Low;
                     graphics.DrawImage(image, 0, 0, x, y);
@@ -115,16 +115,15 @@ namespace ColorChanger
                     GC.Collect();
                 }
                 
-                return bitmap2;
+                return bitmap;
             }
-            var ex = new FileNotFoundException("No image");
-            throw ex;
+            throw new FileNotFoundException("No image");
         }
         
         public Bitmap getCImage(int x, int y, Color fcolor,bool transp)
         {
-            Bitmap bitmap2 = new Bitmap(x, y);
-            Graphics graphics = Graphics.FromImage(bitmap2);
+            Bitmap bitmap = new Bitmap(x, y);
+            Graphics graphics = Graphics.FromImage(bitmap);
             if (!transp)
             {
                 using (SolidBrush brush = new SolidBrush(fcolor))
@@ -136,13 +135,13 @@ namespace ColorChanger
             {
                 // The second hatch colour is each channel scaled to 80% and truncated, so 200
                 // becomes 160.
-                using (HatchBrush brush2 = new HatchBrush(HatchStyle.LightDownwardDiagonal, fcolor, Color.FromArgb(Convert.ToInt32((int)(fcolor.R * 0.8)), Convert.ToInt32((int)(fcolor.G * 0.8)), Convert.ToInt32((int)(fcolor.B * 0.8)))))
+                using (HatchBrush brush = new HatchBrush(HatchStyle.LightDownwardDiagonal, fcolor, Color.FromArgb((int)(fcolor.R * 0.8), (int)(fcolor.G * 0.8), (int)(fcolor.B * 0.8))))
                 {
-                    graphics.FillRectangle(brush2, 0, 0, x, y);
+                    graphics.FillRectangle(brush, 0, 0, x, y);
                 }
             }
             graphics.Dispose();
-            return bitmap2;
+            return bitmap;
         }
     }
 }
