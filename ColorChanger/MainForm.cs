@@ -91,7 +91,7 @@ namespace ColorChanger
                     rec.Add(record);
                 }
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void showeditlist(object sender, EventArgs e)
         {
             EditListForm ed = new EditListForm();
             ed.Show();
@@ -124,10 +124,10 @@ namespace ColorChanger
             GC.Collect();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void showoptions(object sender, EventArgs e)
         {
-            OptionsForm opt = new OptionsForm();
-            opt.Show();
+            OptionsForm optionsform = new OptionsForm();
+            optionsform.Show();
         }
 
         
@@ -217,12 +217,12 @@ namespace ColorChanger
 
         private void setupWallpapersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            button2_Click(null, null);
+            showeditlist(null, null);
         }
 
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            button3_Click(null, null);
+            showoptions(null, null);
         }
 
         private void showcontext(object sender, MouseEventArgs e)
