@@ -25,7 +25,7 @@ namespace ColorChanger
                     map = new Bitmap(image);
                 fileStream.Close();
             }
-            catch (Exception fe)
+            catch (Exception)
             {
                 if (fileStream != null)
                     fileStream.Close();
