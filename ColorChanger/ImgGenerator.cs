@@ -23,13 +23,15 @@ namespace ColorChanger
                 // Image.FromStream needs its stream kept open.
                 using (Image image = Image.FromStream(fileStream))
                     map = new Bitmap(image);
-                fileStream.Close();
             }
             catch (Exception)
             {
+                return Color.Black;
+            }
+            finally
+            {
                 if (fileStream != null)
                     fileStream.Close();
-                return Color.Black;
             }
             
             Dictionary<int, int> dictionary = new Dictionary<int, int>();
